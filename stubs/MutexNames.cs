@@ -1,0 +1,11 @@
+// Stand-in for hidden strings: decodes none, gives a steady name per index.
+namespace en5ZDPbBvIpSlVX68L
+{
+	internal static class MutexNames
+	{
+		internal static string af(int index)
+		{
+			return typeof(MutexNames).FullName + index;
+		}
+	}
+}
