@@ -22,7 +22,7 @@ namespace SingleInstanceApp
 			{
 				Application.EnableVisualStyles();
 				Application.SetCompatibleTextRenderingDefault(false);
-				AppBootstrap.vDWyHqhzryeTw();
+				AppBootstrap.Initialize();
 				Application.Run(new Form1());
 				// Without this, the mutex could be collected while the window is open, letting a
 				// second copy start.

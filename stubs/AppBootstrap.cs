@@ -3,7 +3,7 @@ namespace PA2MRKM8r6fcu5yGDL
 {
 	internal static class AppBootstrap
 	{
-		internal static void vDWyHqhzryeTw()
+		internal static void Initialize()
 		{
 		}
 	}
