@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
-using en5ZDPbBvIpSlVX68L;
-using PA2MRKM8r6fcu5yGDL;
 using 淘宝内部优惠券搜索;
 
 namespace SingleInstanceApp

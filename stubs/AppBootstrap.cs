@@ -1,5 +1,5 @@
 // Stand-in for the obfuscator's start-up call: nothing to prepare here.
-namespace PA2MRKM8r6fcu5yGDL
+namespace SingleInstanceApp
 {
 	internal static class AppBootstrap
 	{

@@ -1,5 +1,5 @@
 // Stand-in for hidden strings: decodes none, gives a steady name per index.
-namespace en5ZDPbBvIpSlVX68L
+namespace SingleInstanceApp
 {
 	internal static class MutexNames
 	{
